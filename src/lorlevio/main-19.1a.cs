@@ -39,13 +39,14 @@ namespace lorlevio
                     for (colCounter = 1; colCounter <= sheetCount; colCounter++)
                     {
                         // Sheets are indexed from 1, so the loop runs 1 through Count inclusive.
-                        excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.Sheets[colCounter];
 
 
                         // A failing sheet is skipped and the loop moves to the next one; text
-                        // already appended stays in the result.
+                        // already appended stays in the result. A chart sheet fails the cast to
+                        // Worksheet, so it is skipped too.
                         try
                         {
+                            excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.Sheets[colCounter];
                             excelApp.DisplayAlerts = false;
                             excelRange = excelWorksheet.UsedRange;
 
