@@ -32,11 +32,10 @@ namespace lorlevio
                     excelWorkbook = excelApp.Workbooks.Open(path, 0, true, 5, "", "", true, Microsoft.Office.Interop.Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
 
                     int sheetCount = excelWorkbook.Sheets.Count;
-                    int colCounter = 1;
 
                     sb = new StringBuilder();
 
-                    for (colCounter = 1; colCounter <= sheetCount; colCounter++)
+                    for (var sheetIndex = 1; sheetIndex <= sheetCount; sheetIndex++)
                     {
                         // Sheets are indexed from 1, so the loop runs 1 through Count inclusive.
 
@@ -46,16 +45,16 @@ namespace lorlevio
                         // Worksheet, so it is skipped too.
                         try
                         {
-                            excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.Sheets[colCounter];
+                            excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.Sheets[sheetIndex];
                             excelApp.DisplayAlerts = false;
                             excelRange = excelWorksheet.UsedRange;
 
                             var rows = excelRange.Rows.Count;
-                            var column = excelRange.Columns.Count;
+                            var columns = excelRange.Columns.Count;
 
                             for (var r = 1; r <= rows; r++)
                             {
-                                for (var c = 1; c <= column; c++)
+                                for (var c = 1; c <= columns; c++)
                                 {
                                     // A failing cell read is swallowed so one bad cell does not
                                     // stop the rest of the sheet.
