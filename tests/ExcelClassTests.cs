@@ -1,4 +1,3 @@
-using lorlevio;
 using Xunit;
 
 namespace lorlevio.Tests

@@ -1,6 +1,4 @@
-using lorlevio;
 using System;
-using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -63,7 +61,7 @@ namespace lorlevio
                                         // Each value is prefixed by a space, so output starts with
                                         // one space; empty cells give a null Value2, which
                                         // converts to an empty string and leaves a double space.
-                                        sb = sb.Append(" " + Convert.ToString((excelRange.Cells[r, c] as Microsoft.Office.Interop.Excel.Range).Value2));
+                                        sb.Append(" " + Convert.ToString((excelRange.Cells[r, c] as Microsoft.Office.Interop.Excel.Range).Value2));
                                     }
                                     catch
                                     {
