@@ -37,7 +37,6 @@ namespace lorlevio
                     {
                         // Sheets are indexed from 1, so the loop runs 1 through Count inclusive.
 
-
                         // A failing sheet is skipped and the loop moves to the next one; text
                         // already appended stays in the result. A chart sheet fails the cast to
                         // Worksheet, so it is skipped too.
